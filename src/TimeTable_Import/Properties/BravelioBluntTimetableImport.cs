@@ -115,6 +115,8 @@ public sealed partial class MainForm : Form {
     private ImportOptions importOptions;
     private DataTable previewTable;
     private List<Panel> pages = new List<Panel>();
+    // Index in pages of the page shown.
+    private int pageIndex;
     /// <summary>
     /// Order here sets the order of rows in lvw_Sources. Every row starts checked, so all six
     /// fields are imported unless the user unticks some.
@@ -177,9 +179,9 @@ public sealed partial class MainForm : Form {
         cbo_Choice.SelectedItem = StringTable.gc(-703822010);
         // The start date is built from the current year and the end date from the next, so the
         // default range spans one school year. If the formatted string does not parse under the
-        // current culture, Convert.ToDateTime throws a FormatException and the form fails to open.
-        dtp_Start.Value = Convert.ToDateTime(string.Format(StringTable.gc(-703815753), DateTime.Now.Year));
-        dtp_End.Value = Convert.ToDateTime(string.Format(StringTable.gc(-703815737), DateTime.Now.Year + 1));
+        // current culture, the picker keeps its own value.
+        if (DateTime.TryParse(string.Format(StringTable.gc(-703815753), DateTime.Now.Year), out DateTime start)) dtp_Start.Value = start;
+        if (DateTime.TryParse(string.Format(StringTable.gc(-703815737), DateTime.Now.Year + 1), out DateTime end)) dtp_End.Value = end;
         lbl_Label34.Text = StringTable.gc(-703815721);
 
         DataSet dataSet = new DataSet();
@@ -205,6 +207,35 @@ public sealed partial class MainForm : Form {
         btn_Next.Enabled = true;
         // Back stays disabled because there is no page before the first.
         btn_Back.Enabled = false;
+    }
+
+    /// <summary>
+    /// Sets the wizard buttons for the page shown.
+    /// </summary>
+    private void fa(object sender, EventArgs e) {
+        btn_Back.Enabled = pageIndex > 0;
+        btn_Next.Enabled = pageIndex < pages.Count - 1;
+        btn_Finish.Enabled = pageIndex == pages.Count - 1;
+    }
+
+    private void btn_Next_Click(object sender, EventArgs e) {
+        ShowPage(pageIndex + 1);
+    }
+
+    private void btn_Back_Click(object sender, EventArgs e) {
+        ShowPage(pageIndex - 1);
+    }
+
+    private void ShowPage(int index) {
+        pages[pageIndex].Visible = false;
+        pageIndex = index;
+        pages[index].Visible = true;
+        pages[index].BringToFront();
+        fa(null, new EventArgs());
+    }
+
+    private void btn_Close_Click(object sender, EventArgs e) {
+        Close();
     }
 
     protected override void Dispose(bool disposing) {

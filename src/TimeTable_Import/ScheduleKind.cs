@@ -1,0 +1,5 @@
+/// <summary>
+/// The kind of schedule held by ImportSelection.Schedule.
+/// </summary>
+public enum ScheduleKind {
+}
