@@ -203,7 +203,7 @@ public sealed partial class MainForm : Form {
         }
         // The handler is called directly with a null sender. The button states set after it take
         // precedence over any it sets.
-        fa(null, new EventArgs());
+        UpdateWizardButtons(null, new EventArgs());
         btn_Next.Enabled = true;
         // Back stays disabled because there is no page before the first.
         btn_Back.Enabled = false;
@@ -212,7 +212,7 @@ public sealed partial class MainForm : Form {
     /// <summary>
     /// Sets the wizard buttons for the page shown.
     /// </summary>
-    private void fa(object sender, EventArgs e) {
+    private void UpdateWizardButtons(object sender, EventArgs e) {
         btn_Back.Enabled = pageIndex > 0;
         btn_Next.Enabled = pageIndex < pages.Count - 1;
         btn_Finish.Enabled = pageIndex == pages.Count - 1;
@@ -231,7 +231,7 @@ public sealed partial class MainForm : Form {
         pageIndex = index;
         pages[index].Visible = true;
         pages[index].BringToFront();
-        fa(null, new EventArgs());
+        UpdateWizardButtons(null, new EventArgs());
     }
 
     private void btn_Close_Click(object sender, EventArgs e) {
